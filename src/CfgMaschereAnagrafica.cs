@@ -1,0 +1,16 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class CfgMaschereAnagrafica
+{
+    public long IdMaschereAnagrafica { get; set; }
+
+    public string Nome { get; set; } = null!;
+
+    public string Descrizione { get; set; } = null!;
+
+    public string NomeFile { get; set; } = null!;
+
+    public bool Fisso { get; set; }
+
+    public bool? Attivo { get; set; }
+}
