@@ -403,4 +403,1093 @@ public partial class Nts100DbContext : DbContext
             optionsBuilder.UseSqlServer("server=db.example,5883;database=PELLANIX_Next_Dev;user=<db-user>;password=<db-password>;");
         }
     }
+
+    protected override void OnModelCreating(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<AnaAccount>(entity =>
+        {
+            entity.HasKey(e => e.Idanagrafica);
+
+            entity.ToTable("ana_Account");
+        });
+
+        modelBuilder.Entity<AnaAccountFigli>(entity =>
+        {
+            entity.HasKey(e => e.IdanagraficaFigli);
+
+            entity.ToTable("ana_AccountFigli");
+
+            entity.HasOne(d => d.IdanagraficaParentNavigation).WithMany(p => p.AnaAccountFiglis)
+                .HasForeignKey(d => d.IdanagraficaParent);
+        });
+
+        modelBuilder.Entity<AnaAgenziaCarichi>(entity =>
+        {
+            entity.HasKey(e => e.IdAgenzieCarichi);
+
+            entity.ToTable("ana_AgenziaCarichi");
+        });
+
+        modelBuilder.Entity<AnaAgenzie>(entity =>
+        {
+            entity.HasKey(e => e.Idagenzia);
+
+            entity.ToTable("ana_Agenzie");
+
+            entity.HasOne(d => d.IdagenziaNavigation).WithOne(p => p.AnaAgenzie)
+                .HasForeignKey<AnaAgenzie>(d => d.Idagenzia);
+        });
+
+        modelBuilder.Entity<AnaAnagrafica>(entity =>
+        {
+            entity.HasKey(e => e.Idanagrafica);
+
+            entity.ToTable("ana_Anagrafica");
+        });
+
+        modelBuilder.Entity<AnaCanaliDiVenditum>(entity =>
+        {
+            entity.HasKey(e => e.IdcanaleDiVendita);
+
+            entity.ToTable("ana_CanaliDiVendita");
+        });
+
+        modelBuilder.Entity<AnaContatti>(entity =>
+        {
+            entity.HasKey(e => e.Idcontatti);
+
+            entity.ToTable("ana_Contatti");
+
+            entity.HasOne(d => d.IdanagraficaNavigation).WithMany(p => p.AnaContattis)
+                .HasForeignKey(d => d.Idanagrafica);
+        });
+
+        modelBuilder.Entity<AnaEtichettePostiAziendum>(entity =>
+        {
+            entity.HasKey(e => e.IdEtichettePostiAzienda);
+
+            entity.ToTable("ana_EtichettePostiAzienda");
+
+            entity.HasOne(d => d.IdcanaleDiVenditaDefaultNavigation).WithMany(p => p.AnaEtichettePostiAzienda)
+                .HasForeignKey(d => d.IdcanaleDiVenditaDefault);
+        });
+
+        modelBuilder.Entity<AnaOrganizzatori>(entity =>
+        {
+            entity.HasKey(e => e.Idorganizzatore);
+
+            entity.ToTable("ana_Organizzatori");
+
+            entity.HasOne(d => d.IdorganizzatoreNavigation).WithOne(p => p.AnaOrganizzatori)
+                .HasForeignKey<AnaOrganizzatori>(d => d.Idorganizzatore);
+        });
+
+        modelBuilder.Entity<AnaSistemiCollegati>(entity =>
+        {
+            entity.HasKey(e => e.IdsistemiCollegati);
+
+            entity.ToTable("ana_SistemiCollegati");
+
+            entity.HasOne(d => d.IdanagraficaCollegataNavigation).WithMany(p => p.AnaSistemiCollegatis)
+                .HasForeignKey(d => d.IdanagraficaCollegata);
+        });
+
+        modelBuilder.Entity<CfgDbVersion>(entity =>
+        {
+            entity.HasKey(e => e.DbvId);
+
+            entity.ToTable("cfg_DbVersion");
+        });
+
+        modelBuilder.Entity<CfgLabel>(entity =>
+        {
+            entity.HasKey(e => e.Idlabels);
+
+            entity.ToTable("cfg_Label");
+        });
+
+        modelBuilder.Entity<CfgListiniComplementari>(entity =>
+        {
+            entity.HasKey(e => e.IdListiniComplementari);
+
+            entity.ToTable("cfg_ListiniComplementari");
+        });
+
+        modelBuilder.Entity<CfgMaschereAnagrafica>(entity =>
+        {
+            entity.HasKey(e => e.IdMaschereAnagrafica);
+
+            entity.ToTable("cfg_MaschereAnagrafica");
+        });
+
+        modelBuilder.Entity<CfgModalitaIncasso>(entity =>
+        {
+            entity.HasKey(e => e.IdModalitaIncasso);
+
+            entity.ToTable("cfg_ModalitaIncasso");
+
+            entity.HasOne(d => d.CodiceTipoNavigation).WithMany(p => p.CfgModalitaIncassos)
+                .HasPrincipalKey(p => p.Codice)
+                .HasForeignKey(d => d.CodiceTipo);
+        });
+
+        modelBuilder.Entity<CfgStampantiEclientDevice>(entity =>
+        {
+            entity.HasKey(e => e.IdstampantiEclientDevices);
+
+            entity.ToTable("cfg_StampantiEclientDevice");
+        });
+
+        modelBuilder.Entity<CfgTerminali>(entity =>
+        {
+            entity.ToTable("cfg_Terminali");
+
+            entity.HasOne(d => d.IdcartaSiaeSigilliPreferenzialeNavigation).WithMany(p => p.CfgTerminalis)
+                .HasForeignKey(d => d.IdcartaSiaeSigilliPreferenziale);
+
+            entity.HasOne(d => d.IdstampanteEclientDevicesNavigation).WithMany(p => p.CfgTerminalis)
+                .HasForeignKey(d => d.IdstampanteEclientDevices);
+        });
+
+        modelBuilder.Entity<CfgTerminaliConfigurazioni>(entity =>
+        {
+            entity.HasKey(e => e.IdTerminaliConfigurazioni);
+
+            entity.ToTable("cfg_TerminaliConfigurazioni");
+        });
+
+        modelBuilder.Entity<CfgTerminaliStrutture>(entity =>
+        {
+            entity.HasKey(e => e.IdTerminaliStrutture);
+
+            entity.ToTable("cfg_TerminaliStrutture");
+
+            entity.HasOne(d => d.IdTerminaleNavigation).WithMany(p => p.CfgTerminaliStruttures)
+                .HasForeignKey(d => d.IdTerminale);
+        });
+
+        modelBuilder.Entity<CfgTipiModalitaIncasso>(entity =>
+        {
+            entity.HasKey(e => e.IdTipiModalitaIncasso);
+
+            entity.ToTable("cfg_TipiModalitaIncasso");
+        });
+
+        modelBuilder.Entity<CfgTitolaritaSistema>(entity =>
+        {
+            entity.HasKey(e => e.Idtitolare);
+
+            entity.ToTable("cfg_TitolaritaSistema");
+
+            entity.HasOne(d => d.IdanagraficaCollegataNavigation).WithMany(p => p.CfgTitolaritaSistemas)
+                .HasForeignKey(d => d.IdanagraficaCollegata);
+        });
+
+        modelBuilder.Entity<ChkAnagraficheEvento>(entity =>
+        {
+            entity.HasKey(e => e.IdanagraficheEvento);
+
+            entity.ToTable("chk_AnagraficheEvento");
+
+            entity.HasOne(d => d.IdanagraficaNavigation).WithMany(p => p.ChkAnagraficheEventos)
+                .HasForeignKey(d => d.Idanagrafica);
+        });
+
+        modelBuilder.Entity<EvcAbbonamentiEventi>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEventoAbbonamento, e.IdEventoCollegato, e.IdDataEventoCollegato });
+
+            entity.ToTable("evc_AbbonamentiEventi");
+        });
+
+        modelBuilder.Entity<EvcAltriProventiGenerici>(entity =>
+        {
+            entity.HasKey(e => e.IdAltriProventiGenerici);
+
+            entity.ToTable("evc_AltriProventiGenerici");
+        });
+
+        modelBuilder.Entity<EvcBlocchi>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento, e.IdBlocco });
+
+            entity.ToTable("evc_Blocchi");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcBlocchis)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento, d.IdSettore });
+        });
+
+        modelBuilder.Entity<EvcCarichi>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento, e.IdBlocco, e.IdCarico });
+
+            entity.ToTable("evc_Carichi");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcCarichis)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento, d.IdBlocco });
+
+            entity.HasOne(d => d.IdcanaleDiVenditaNavigation).WithMany(p => p.EvcCarichis)
+                .HasForeignKey(d => d.IdcanaleDiVendita);
+        });
+
+        modelBuilder.Entity<EvcDateEvento>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento });
+
+            entity.ToTable("evc_DateEvento");
+
+            entity.HasOne(d => d.IdEventoNavigation).WithMany(p => p.EvcDateEventos)
+                .HasForeignKey(d => d.IdEvento);
+        });
+
+        modelBuilder.Entity<EvcDateEventoCnfg>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento });
+
+            entity.ToTable("evc_DateEventoCnfg");
+
+            entity.HasOne(d => d.Id).WithOne(p => p.EvcDateEventoCnfg)
+                .HasForeignKey<EvcDateEventoCnfg>(d => new { d.IdEvento, d.IdDataEvento });
+        });
+
+        modelBuilder.Entity<EvcEventi>(entity =>
+        {
+            entity.HasKey(e => e.IdEvento);
+
+            entity.ToTable("evc_Eventi");
+        });
+
+        modelBuilder.Entity<EvcEventiEtichette>(entity =>
+        {
+            entity.HasKey(e => e.IdeventiEtichette);
+
+            entity.ToTable("evc_EventiEtichette");
+
+            entity.HasOne(d => d.IdEventoNavigation).WithMany(p => p.EvcEventiEtichettes)
+                .HasForeignKey(d => d.IdEvento);
+        });
+
+        modelBuilder.Entity<EvcGruppoEventi>(entity =>
+        {
+            entity.HasKey(e => e.IdgruppoEventi);
+
+            entity.ToTable("evc_GruppoEventi");
+        });
+
+        modelBuilder.Entity<EvcGruppoEventiEventi>(entity =>
+        {
+            entity.HasKey(e => e.IdeventiGruppiEventi);
+
+            entity.ToTable("evc_GruppoEventiEventi");
+        });
+
+        modelBuilder.Entity<EvcListini>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento, e.IdListino });
+
+            entity.ToTable("evc_Listini");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcListinis)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+        });
+
+        modelBuilder.Entity<EvcListiniAltriProventiEvento>(entity =>
+        {
+            entity.HasKey(e => e.IdListiniAltriProventiEvento);
+
+            entity.ToTable("evc_ListiniAltriProventiEvento");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcListiniAltriProventiEventos)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+        });
+
+        modelBuilder.Entity<EvcListiniCanaliDiVenditum>(entity =>
+        {
+            entity.HasKey(e => e.IdlistiniCanaliDiVendita);
+
+            entity.ToTable("evc_ListiniCanaliDiVendita");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcListiniCanaliDiVendita)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+
+            entity.HasOne(d => d.IdcanaleDiVenditaNavigation).WithMany(p => p.EvcListiniCanaliDiVendita)
+                .HasForeignKey(d => d.IdcanaleDiVendita);
+        });
+
+        modelBuilder.Entity<EvcListiniListini>(entity =>
+        {
+            entity.HasKey(e => e.IdlistiniListini);
+
+            entity.ToTable("evc_ListiniListini");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcListiniListiniIds)
+                .HasForeignKey(d => new { d.IdEventoPacchetto, d.IdDataEventoPacchetto, d.IdListinoPacchetto });
+
+            entity.HasOne(d => d.IdNavigation).WithMany(p => p.EvcListiniListiniIdNavigations)
+                .HasForeignKey(d => new { d.IdEventoCollegato, d.IdDataEventoCollegata, d.IdListinoCollegato });
+
+            entity.HasOne(d => d.Id1).WithMany(p => p.EvcListiniListiniId1s)
+                .HasForeignKey(d => new { d.IdEventoPacchetto, d.IdDataEventoPacchetto, d.IdListinoPacchetto, d.IdRidottoPacchetto });
+
+            entity.HasOne(d => d.Id2).WithMany(p => p.EvcListiniListiniId2s)
+                .HasForeignKey(d => new { d.IdEventoCollegato, d.IdDataEventoCollegata, d.IdListinoCollegato, d.IdRidottoCollegato });
+        });
+
+        modelBuilder.Entity<EvcPostiEvento>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento, e.IdBlocco, e.IdRiga, e.IdCol });
+
+            entity.ToTable("evc_PostiEvento");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcPostiEventos)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento, d.IdBlocco });
+        });
+
+        modelBuilder.Entity<EvcPostiEventoCanaliDiVenditum>(entity =>
+        {
+            entity.HasKey(e => e.IdpostiCanaliDiVendita);
+
+            entity.ToTable("evc_PostiEventoCanaliDiVendita");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcPostiEventoCanaliDiVendita)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+
+            entity.HasOne(d => d.IdcanaleDiVenditaNavigation).WithMany(p => p.EvcPostiEventoCanaliDiVendita)
+                .HasForeignKey(d => d.IdcanaleDiVendita);
+        });
+
+        modelBuilder.Entity<EvcPostiEventoEtichette>(entity =>
+        {
+            entity.HasKey(e => e.IdpostiEtichette);
+
+            entity.ToTable("evc_PostiEventoEtichette");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcPostiEventoEtichettes)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+        });
+
+        modelBuilder.Entity<EvcRidotti>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento, e.IdListino, e.IdRidotto });
+
+            entity.ToTable("evc_Ridotti");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcRidottis)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento, d.IdListino });
+        });
+
+        modelBuilder.Entity<EvcSettori>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento, e.IdSettore });
+
+            entity.ToTable("evc_Settori");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcSettoris)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+        });
+
+        modelBuilder.Entity<EvcSettoriPerListino>(entity =>
+        {
+            entity.HasKey(e => new { e.IdEvento, e.IdDataEvento, e.IdListino, e.IdSettore });
+
+            entity.ToTable("evc_SettoriPerListino");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.EvcSettoriPerListinos)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento, d.IdListino });
+
+            entity.HasOne(d => d.IdNavigation).WithMany(p => p.EvcSettoriPerListinos)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento, d.IdSettore });
+        });
+
+        modelBuilder.Entity<FisEmissioni>(entity =>
+        {
+            entity.HasKey(e => e.IdEmissione);
+
+            entity.ToTable("fis_Emissioni");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.FisEmissionis)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+        });
+
+        modelBuilder.Entity<FisEmissioniEsterne>(entity =>
+        {
+            entity.HasKey(e => e.IdEmissioneEsterna);
+
+            entity.ToTable("fis_EmissioniEsterne");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.FisEmissioniEsternes)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+
+            entity.HasOne(d => d.IdSistemaCollegatoNavigation).WithMany(p => p.FisEmissioniEsternes)
+                .HasForeignKey(d => d.IdSistemaCollegato);
+        });
+
+        modelBuilder.Entity<FisEventiSistemiFiscali>(entity =>
+        {
+            entity.HasKey(e => e.IdeventiSistemiFiscali);
+
+            entity.ToTable("fis_EventiSistemiFiscali");
+
+            entity.HasOne(d => d.Id).WithMany(p => p.FisEventiSistemiFiscalis)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+
+            entity.HasOne(d => d.IdEventoNavigation).WithMany(p => p.FisEventiSistemiFiscalis)
+                .HasForeignKey(d => d.IdEvento);
+
+            entity.HasOne(d => d.IdNavigation).WithMany(p => p.FisEventiSistemiFiscalis)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento, d.IdSettore });
+
+            entity.HasOne(d => d.IdSistemaFiscaleNavigation).WithMany(p => p.FisEventiSistemiFiscalis)
+                .HasForeignKey(d => d.IdSistemaFiscale);
+        });
+
+        modelBuilder.Entity<FisRiepiloghi>(entity =>
+        {
+            entity.HasKey(e => e.IdRiepilogo);
+
+            entity.ToTable("fis_Riepiloghi");
+        });
+
+        modelBuilder.Entity<FisRiepiloghiDaGenerare>(entity =>
+        {
+            entity.HasKey(e => e.IdRiepilogoDaGenerare);
+
+            entity.ToTable("fis_RiepiloghiDaGenerare");
+        });
+
+        modelBuilder.Entity<Log>(entity =>
+        {
+            entity.ToTable("Log");
+        });
+
+        modelBuilder.Entity<NetEmail>(entity =>
+        {
+            entity.HasKey(e => e.IdEmail);
+
+            entity.ToTable("net_Email");
+        });
+
+        modelBuilder.Entity<NetEventiSistemiCollegati>(entity =>
+        {
+            entity.HasKey(e => e.IdEventiSistemiCollegati);
+
+            entity.ToTable("net_EventiSistemiCollegati");
+
+            entity.HasOne<EvcEventi>().WithMany(p => p.NetEventiSistemiCollegatis)
+                .HasForeignKey(d => d.IdEvento);
+
+            entity.HasOne<AnaSistemiCollegati>().WithMany(p => p.NetEventiSistemiCollegatis)
+                .HasForeignKey(d => d.IdSistemaCollegato);
+        });
+
+        modelBuilder.Entity<NetEventiSistemiDiVenditum>(entity =>
+        {
+            entity.HasKey(e => e.IdEventiSistemiDiVendita);
+
+            entity.ToTable("net_EventiSistemiDiVendita");
+
+            entity.HasOne<EvcDateEvento>().WithMany(p => p.NetEventiSistemiDiVendita)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento });
+
+            entity.HasOne<EvcSettori>().WithMany(p => p.NetEventiSistemiDiVendita)
+                .HasForeignKey(d => new { d.IdEvento, d.IdDataEvento, d.IdSettore });
+        });
+
+        modelBuilder.Entity<Pratiche>(entity =>
+        {
+            entity.HasKey(e => e.IdPratica);
+
+            entity.ToTable("Pratiche");
+        });
+
+        modelBuilder.Entity<PrePrelievi>(entity =>
+        {
+            entity.HasKey(e => e.IdPrelievo);
+
+            entity.ToTable("pre_Prelievi");
+        });
+
+        modelBuilder.Entity<PrzCompetition>(entity =>
+        {
+            entity.HasKey(e => e.IdCompetition);
+
+            entity.ToTable("prz_Competition");
+        });
+
+        modelBuilder.Entity<PrzPrizeList>(entity =>
+        {
+            entity.HasKey(e => e.IdPrizeList);
+
+            entity.ToTable("prz_PrizeList");
+        });
+
+        modelBuilder.Entity<RptEmissioniSiae>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("rpt_EmissioniSiae");
+        });
+
+        modelBuilder.Entity<RptEmissioniSiaeConOrigineRiemissione>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("rpt_EmissioniSiaeConOrigineRiemissione");
+        });
+
+        modelBuilder.Entity<RptRapportoDiCassa>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("rpt_RapportoDiCassa");
+        });
+
+        modelBuilder.Entity<RptVenditeGiornoSistemaFiscale>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("rpt_VenditeGiornoSistemaFiscale");
+        });
+
+        modelBuilder.Entity<RptVenditeGiornoSistemaFiscaleDescrizioneClient>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("rpt_VenditeGiornoSistemaFiscaleDescrizioneClient");
+        });
+
+        modelBuilder.Entity<RptVenditeGiornoSistemaFiscaleDescrizioneClientEvento>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("rpt_VenditeGiornoSistemaFiscaleDescrizioneClientEvento");
+        });
+
+        modelBuilder.Entity<RptVenditeGiornoSistemaFiscaleEvento>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("rpt_VenditeGiornoSistemaFiscaleEvento");
+        });
+
+        modelBuilder.Entity<SiaeAltriProventi>(entity =>
+        {
+            entity.HasKey(e => e.IdAltriProventi);
+
+            entity.ToTable("siae_AltriProventi");
+        });
+
+        modelBuilder.Entity<SiaeCarteAttivazione>(entity =>
+        {
+            entity.HasKey(e => e.IdcarteAttivazione);
+
+            entity.ToTable("siae_CarteAttivazione");
+        });
+
+        modelBuilder.Entity<SiaeOrdiniDiPosto>(entity =>
+        {
+            entity.HasKey(e => e.IdOrdiniDiPosto);
+
+            entity.ToTable("siae_OrdiniDiPosto");
+        });
+
+        modelBuilder.Entity<SiaeSupporti>(entity =>
+        {
+            entity.HasKey(e => e.Idsupporti);
+
+            entity.ToTable("siae_Supporti");
+        });
+
+        modelBuilder.Entity<SiaeTipoEvento>(entity =>
+        {
+            entity.HasKey(e => e.IdTipoEvento);
+
+            entity.ToTable("siae_TipoEvento");
+        });
+
+        modelBuilder.Entity<SiaeTipoTitoloAbbonamento>(entity =>
+        {
+            entity.HasKey(e => e.IdTipoTitoloAbbonamento);
+
+            entity.ToTable("siae_TipoTitoloAbbonamento");
+        });
+
+        modelBuilder.Entity<SvcLocali>(entity =>
+        {
+            entity.HasKey(e => e.IdLocale);
+
+            entity.ToTable("svc_Locali");
+
+            entity.HasOne(d => d.IdStrutturaNavigation).WithMany(p => p.SvcLocalis)
+                .HasForeignKey(d => d.IdStruttura);
+        });
+
+        modelBuilder.Entity<SvcPartizionamentoMappa>(entity =>
+        {
+            entity.HasKey(e => e.IdpartizionamentoMappa);
+
+            entity.ToTable("svc_PartizionamentoMappa");
+        });
+
+        modelBuilder.Entity<SvcPartizione>(entity =>
+        {
+            entity.HasKey(e => e.Idpartizione);
+
+            entity.ToTable("svc_Partizione");
+
+            entity.HasOne(d => d.IdpartizionamentoMappaNavigation).WithMany(p => p.SvcPartiziones)
+                .HasForeignKey(d => d.IdpartizionamentoMappa);
+        });
+
+        modelBuilder.Entity<SvcPartizioneBlocco>(entity =>
+        {
+            entity.HasKey(e => e.IdpartizioneBlocco);
+
+            entity.ToTable("svc_PartizioneBlocco");
+
+            entity.HasOne(d => d.IdpartizioneNavigation).WithMany(p => p.SvcPartizioneBloccos)
+                .HasForeignKey(d => d.Idpartizione);
+        });
+
+        modelBuilder.Entity<SvcPiante>(entity =>
+        {
+            entity.HasKey(e => e.IdPianta);
+
+            entity.ToTable("svc_Piante");
+
+            entity.HasOne(d => d.IdLocaleNavigation).WithMany(p => p.SvcPiantes)
+                .HasForeignKey(d => d.IdLocale);
+        });
+
+        modelBuilder.Entity<SvcStrutture>(entity =>
+        {
+            entity.HasKey(e => e.IdStruttura);
+
+            entity.ToTable("svc_Strutture");
+        });
+
+        modelBuilder.Entity<TskAnnulli>(entity =>
+        {
+            entity.HasKey(e => e.Idannullamenti);
+
+            entity.ToTable("tsk_Annulli");
+
+            entity.HasOne(d => d.IdEmissioneAnnulloNavigation).WithMany(p => p.TskAnnulliIdEmissioneAnnulloNavigations)
+                .HasForeignKey(d => d.IdEmissioneAnnullo);
+
+            entity.HasOne(d => d.IdEmissioneNavigation).WithMany(p => p.TskAnnulliIdEmissioneNavigations)
+                .HasForeignKey(d => d.IdEmissione);
+
+            entity.HasOne(d => d.IdtaskNavigation).WithMany(p => p.TskAnnullis)
+                .HasForeignKey(d => d.Idtask);
+        });
+
+        modelBuilder.Entity<TskHeader>(entity =>
+        {
+            entity.ToTable("tsk_Header");
+        });
+
+        modelBuilder.Entity<UsrAccountRolesAccount>(entity =>
+        {
+            entity.HasKey(e => new { e.Idanagrafica, e.RoleId });
+
+            entity.ToTable("usr_AccountRolesAccount");
+
+            entity.HasOne(d => d.IdanagraficaNavigation).WithMany(p => p.UsrAccountRolesAccounts)
+                .HasForeignKey(d => d.Idanagrafica);
+
+            entity.HasOne(d => d.Role).WithMany(p => p.UsrAccountRolesAccounts)
+                .HasForeignKey(d => d.RoleId);
+        });
+
+        modelBuilder.Entity<UsrLoginDatum>(entity =>
+        {
+            entity.HasKey(e => e.UserId);
+
+            entity.ToTable("usr_LoginData");
+
+            entity.HasOne(d => d.User).WithOne(p => p.UsrLoginDatum)
+                .HasForeignKey<UsrLoginDatum>(d => d.UserId);
+        });
+
+        modelBuilder.Entity<UsrRole>(entity =>
+        {
+            entity.HasKey(e => e.RoleId);
+
+            entity.ToTable("usr_Role");
+        });
+
+        modelBuilder.Entity<UsrRolesAccount>(entity =>
+        {
+            entity.HasKey(e => e.RoleId);
+
+            entity.ToTable("usr_RolesAccount");
+        });
+
+        modelBuilder.Entity<UsrUser>(entity =>
+        {
+            entity.HasKey(e => e.UserId);
+
+            entity.ToTable("usr_User");
+
+            entity.HasOne(d => d.IdAnagraficaAccountUtenteNavigation).WithMany(p => p.UsrUsers)
+                .HasForeignKey(d => d.IdAnagraficaAccountUtente);
+
+            entity.HasOne(d => d.IdTerminaleDefaultNavigation).WithMany(p => p.UsrUsers)
+                .HasForeignKey(d => d.IdTerminaleDefault);
+
+            entity.HasMany(d => d.IdTerminales).WithMany(p => p.Users)
+                .UsingEntity<Dictionary<string, object>>(
+                    "UsrUsersTerminali",
+                    r => r.HasOne<CfgTerminali>().WithMany().HasForeignKey("IdTerminale"),
+                    l => l.HasOne<UsrUser>().WithMany().HasForeignKey("UserId"),
+                    j =>
+                    {
+                        j.HasKey("UserId", "IdTerminale");
+                        j.ToTable("usr_UsersTerminali");
+                    });
+
+            entity.HasMany(d => d.Idagenzia).WithMany(p => p.Users)
+                .UsingEntity<Dictionary<string, object>>(
+                    "UsrUsersAgenzie",
+                    r => r.HasOne<AnaAgenzie>().WithMany().HasForeignKey("Idagenzia"),
+                    l => l.HasOne<UsrUser>().WithMany().HasForeignKey("UserId"),
+                    j =>
+                    {
+                        j.HasKey("UserId", "Idagenzia");
+                        j.ToTable("usr_UsersAgenzie");
+                    });
+
+            entity.HasMany(d => d.Idanagraficas).WithMany(p => p.Users)
+                .UsingEntity<Dictionary<string, object>>(
+                    "UsrUsersAccount",
+                    r => r.HasOne<AnaAccount>().WithMany().HasForeignKey("Idanagrafica"),
+                    l => l.HasOne<UsrUser>().WithMany().HasForeignKey("UserId"),
+                    j =>
+                    {
+                        j.HasKey("UserId", "Idanagrafica");
+                        j.ToTable("usr_UsersAccount");
+                    });
+        });
+
+        modelBuilder.Entity<UsrUsersRole>(entity =>
+        {
+            entity.HasKey(e => new { e.UserId, e.RoleId });
+
+            entity.ToTable("usr_UsersRole");
+
+            entity.HasOne(d => d.Role).WithMany(p => p.UsrUsersRoles)
+                .HasForeignKey(d => d.RoleId);
+
+            entity.HasOne(d => d.User).WithMany(p => p.UsrUsersRoles)
+                .HasForeignKey(d => d.UserId);
+        });
+
+        modelBuilder.Entity<ViewEvcDateEventoSmall>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_EvcDateEventoSmall");
+        });
+
+        modelBuilder.Entity<ViewEvcEventiDiscovery>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_EvcEventiDiscovery");
+        });
+
+        modelBuilder.Entity<ViewFisEmissioniGroupByOrdine>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_FisEmissioniGroupByOrdine");
+        });
+
+        modelBuilder.Entity<ViewNts100PrenotazioneDisponibilitaTotaleEventiConfermati>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_Nts100PrenotazioneDisponibilitaTotaleEventiConfermati");
+        });
+
+        modelBuilder.Entity<ViewNts100PrenotazioneEventiFuturi>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_Nts100PrenotazioneEventiFuturi");
+        });
+
+        modelBuilder.Entity<ViewNts100PrenotazioneEventiFuturiDate>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_Nts100PrenotazioneEventiFuturiDate");
+        });
+
+        modelBuilder.Entity<ViewNts100PrenotazioneEventiGiornalieri>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_Nts100PrenotazioneEventiGiornalieri");
+        });
+
+        modelBuilder.Entity<ViewNts100StruttureEventiFuturi>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_Nts100StruttureEventiFuturi");
+        });
+
+        modelBuilder.Entity<ViewReportAnagraficheBigliettiPerDatum>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_ReportAnagraficheBigliettiPerData");
+        });
+
+        modelBuilder.Entity<ViewReportVenditePerDataEvento>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_ReportVenditePerDataEvento");
+        });
+
+        modelBuilder.Entity<ViewSvcPartizionamentoEvento>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("view_SvcPartizionamentoEvento");
+        });
+
+        modelBuilder.Entity<VwAnaAgenzie>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_AnaAgenzie");
+        });
+
+        modelBuilder.Entity<VwAnaOrganizzatori>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_AnaOrganizzatori");
+        });
+
+        modelBuilder.Entity<VwDateEventoEtichette>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_DateEventoEtichette");
+        });
+
+        modelBuilder.Entity<VwEvcDateEventoCanaliDiVenditum>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_EvcDateEventoCanaliDiVendita");
+        });
+
+        modelBuilder.Entity<VwEvcDateEventoJoinEvento>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_EvcDateEventoJoinEvento");
+        });
+
+        modelBuilder.Entity<VwEvcPostiEventoEtichetteGroupPerStatoEtichettum>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_EvcPostiEventoEtichetteGroupPerStatoEtichetta");
+        });
+
+        modelBuilder.Entity<VwEventiCanaliDiVenditum>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_EventiCanaliDiVendita");
+        });
+
+        modelBuilder.Entity<VwFisEmissioniValideSiae>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_FisEmissioniValideSiae");
+        });
+
+        modelBuilder.Entity<VwFisEmissioniValideSiaeSmall>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_FisEmissioniValideSiaeSmall");
+        });
+
+        modelBuilder.Entity<VwFisEmissioniWhiteList>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_FisEmissioniWhiteList");
+        });
+
+        modelBuilder.Entity<VwPrePrelieviConDatiEmissioni>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_PrePrelieviConDatiEmissioni");
+        });
+
+        modelBuilder.Entity<VwUsrUser>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("vw_UsrUser");
+        });
+
+        modelBuilder.Entity<WrkCarrelli>(entity =>
+        {
+            entity.HasKey(e => e.IdCarrello);
+
+            entity.ToTable("wrk_Carrelli");
+
+            entity.HasOne<CfgTerminali>().WithMany(p => p.WrkCarrellis)
+                .HasForeignKey(d => d.IdTerminale);
+
+            entity.HasOne<UsrUser>().WithMany(p => p.WrkCarrellis)
+                .HasForeignKey(d => d.UserId);
+        });
+
+        modelBuilder.Entity<WrkConnessioni>(entity =>
+        {
+            entity.HasKey(e => e.IdConnessione);
+
+            entity.ToTable("wrk_Connessioni");
+
+            entity.HasOne(d => d.IdAgenziaNavigation).WithMany(p => p.WrkConnessionis)
+                .HasForeignKey(d => d.IdAgenzia);
+
+            entity.HasOne(d => d.IdSessioneNavigation).WithMany()
+                .HasForeignKey(d => d.IdSessione);
+        });
+
+        modelBuilder.Entity<WrkContatori>(entity =>
+        {
+            entity.HasKey(e => e.IdContatori);
+
+            entity.ToTable("wrk_Contatori");
+        });
+
+        modelBuilder.Entity<WrkMovimentiCassa>(entity =>
+        {
+            entity.HasKey(e => e.IdMovimentiCassa);
+
+            entity.ToTable("wrk_MovimentiCassa");
+
+            entity.HasOne<CfgTerminali>().WithMany(p => p.WrkMovimentiCassas)
+                .HasForeignKey(d => d.IdTerminale);
+
+            entity.HasOne<CfgModalitaIncasso>().WithMany(p => p.WrkMovimentiCassas)
+                .HasForeignKey(d => d.IdModalitaIncasso);
+
+            entity.HasOne<UsrUser>().WithMany(p => p.WrkMovimentiCassas)
+                .HasForeignKey(d => d.UserId);
+        });
+
+        modelBuilder.Entity<WrkMovimentiCassaScomposizioneBiglietto>(entity =>
+        {
+            entity.HasKey(e => e.IdMovimentiCassaScomposizioneBiglietto);
+
+            entity.ToTable("wrk_MovimentiCassaScomposizioneBiglietto");
+
+            entity.HasOne<CfgModalitaIncasso>().WithMany(p => p.WrkMovimentiCassaScomposizioneBigliettos)
+                .HasForeignKey(d => d.IdModalitaIncasso);
+
+            entity.HasOne<UsrUser>().WithMany(p => p.WrkMovimentiCassaScomposizioneBigliettos)
+                .HasForeignKey(d => d.UserId);
+        });
+
+        modelBuilder.Entity<WrkPosti>(entity =>
+        {
+            entity.HasKey(e => e.IdPosti);
+
+            entity.ToTable("wrk_Posti");
+
+            entity.HasOne<WrkConnessioni>().WithMany(p => p.WrkPostis)
+                .HasForeignKey(d => d.IdConnessione);
+        });
+
+        modelBuilder.Entity<WrkPostiJoinSessioniSistemiFiscali>(entity =>
+        {
+            entity
+                .HasNoKey()
+                .ToView("wrk_PostiJoinSessioniSistemiFiscali");
+        });
+
+        modelBuilder.Entity<WrkSessioni>(entity =>
+        {
+            entity.HasKey(e => e.IdSessione);
+
+            entity.ToTable("wrk_Sessioni");
+        });
+
+        modelBuilder.Entity<ZfutureClassiDiSconto>(entity =>
+        {
+            entity.HasKey(e => e.IdClassiDiSconto);
+
+            entity.ToTable("zfuture_ClassiDiSconto");
+        });
+
+        modelBuilder.Entity<ZfutureContatti>(entity =>
+        {
+            entity.HasKey(e => e.IdContatti);
+
+            entity.ToTable("zfuture_Contatti");
+        });
+
+        modelBuilder.Entity<ZfutureDesTel>(entity =>
+        {
+            entity.HasKey(e => e.IdDesTel);
+
+            entity.ToTable("zfuture_DesTel");
+        });
+
+        modelBuilder.Entity<ZmaybeNumeratoreAbbonamento>(entity =>
+        {
+            entity.HasKey(e => e.IdNumeratoreAbbonamento);
+
+            entity.ToTable("zmaybe_NumeratoreAbbonamento");
+        });
+
+        modelBuilder.Entity<ZmaybeNumeratoreBiglietto>(entity =>
+        {
+            entity.HasKey(e => e.IdNumeratoreBiglietto);
+
+            entity.ToTable("zmaybe_NumeratoreBiglietto");
+        });
+
+        modelBuilder.Entity<ZmaybeNumeratoreVoucher>(entity =>
+        {
+            entity.HasKey(e => e.IdNumeratoreVoucher);
+
+            entity.ToTable("zmaybe_NumeratoreVoucher");
+        });
+
+        modelBuilder.Entity<ZmaybeSessioni>(entity =>
+        {
+            entity.HasKey(e => e.IdSessione);
+
+            entity.ToTable("zmaybe_Sessioni");
+        });
+
+        modelBuilder.Entity<ZtmpEvcPostiEventoPropagaPosto>(entity =>
+        {
+            entity.HasKey(e => e.IdEvcPostiEventoPropagaPosto);
+
+            entity.ToTable("ztmp_EvcPostiEventoPropagaPosto");
+        });
+
+        OnModelCreatingPartial(modelBuilder);
+    }
+
+    partial void OnModelCreatingPartial(ModelBuilder modelBuilder);
 }

@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class NetEmail
+{
+    public long IdEmail { get; set; }
+}

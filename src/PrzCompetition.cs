@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class PrzCompetition
+{
+    public long IdCompetition { get; set; }
+}

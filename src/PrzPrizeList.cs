@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class PrzPrizeList
+{
+    public long IdPrizeList { get; set; }
+}

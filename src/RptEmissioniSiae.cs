@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class RptEmissioniSiae
+{
+    public int IdEmissione { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class RptEmissioniSiaeConOrigineRiemissione
+{
+    public int IdEmissione { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class VwPrePrelieviConDatiEmissioni
+{
+    public int IdPrelievo { get; set; }
+}

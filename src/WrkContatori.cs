@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class WrkContatori
+{
+    public long IdContatori { get; set; }
+}

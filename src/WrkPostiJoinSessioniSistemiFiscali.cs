@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class WrkPostiJoinSessioniSistemiFiscali
+{
+    public long IdConnessione { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class ZfutureContatti
+{
+    public long IdContatti { get; set; }
+}

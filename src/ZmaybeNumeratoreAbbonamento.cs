@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class ZmaybeNumeratoreAbbonamento
+{
+    public long IdNumeratoreAbbonamento { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class ZmaybeNumeratoreBiglietto
+{
+    public long IdNumeratoreBiglietto { get; set; }
+}

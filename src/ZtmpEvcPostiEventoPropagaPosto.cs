@@ -1,0 +1,6 @@
+namespace PELLANIX.Server.EF.Models;
+
+public partial class ZtmpEvcPostiEventoPropagaPosto
+{
+    public long IdEvcPostiEventoPropagaPosto { get; set; }
+}
