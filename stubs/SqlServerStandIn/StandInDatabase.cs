@@ -1,6 +1,6 @@
 // Stand-in for SQL Server, which these machines lack: an SQLite database in memory, through EF
-// Core's own Sqlite provider, laid out from Nts100DbContext's model. Only the tests and the example
-// use it; the library itself keeps SQL Server.
+// Core's own Sqlite provider, laid out from Nts100DbContext's model, with the stored procedures of
+// StoredProcedures. Only the tests and the example use it; the library itself keeps SQL Server.
 using System.Linq;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
@@ -21,6 +21,7 @@ public static class StandInDatabase
         connection.Open();
         var options = new DbContextOptionsBuilder<Nts100DbContext>()
             .UseSqlite(connection)
+            .AddInterceptors(new StoredProcedures())
             .Options;
         using var db = new Nts100DbContext(options);
         db.Database.EnsureCreated();

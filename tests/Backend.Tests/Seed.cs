@@ -1,5 +1,8 @@
 using System;
+using Microsoft.EntityFrameworkCore;
+using PELLANIX.Server.EF;
 using PELLANIX.Server.EF.Models;
+using SqlServerStandIn;
 
 namespace Backend.Tests;
 
@@ -35,7 +38,7 @@ static class Seed
     public static EvcListini PriceList(int id) => new()
     {
         IdListino = id, DescrizioneTipo = "Intero", CorrispettivoLordo = 8.50m, Prevendita = 1.25m,
-        DataOraInizioValidita = Start.AddMonths(-1), DataOraFineValidita = Start, Emissioni = [],
+        DataOraInizioValidita = Start.AddMonths(-1), DataOraFineValidita = Start,
     };
 
     public static FisEmissioni Ticket(EvcListini priceList, DateTime issued) => new()
@@ -43,4 +46,14 @@ static class Seed
         Listino = priceList, DataOraEmissione = issued, IdTerminale = 1,
         CorrispettivoLordo = priceList.CorrispettivoLordo, Prevendita = priceList.Prevendita,
     };
+}
+
+/// <summary>
+/// Each test gets its own database on the stand-in, and a new context for each step.
+/// </summary>
+public abstract class StandInTest
+{
+    private readonly DbContextOptions<Nts100DbContext> options = StandInDatabase.Open();
+
+    protected Nts100DbContext Db() => new(options);
 }

@@ -1,19 +1,13 @@
 using System;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
-using PELLANIX.Server.EF;
 using PELLANIX.Server.EF.Models;
-using SqlServerStandIn;
 using Xunit;
 
 namespace Backend.Tests;
 
-public class StandInJobsTests
+public class StandInJobsTests : StandInTest
 {
-    private readonly DbContextOptions<Nts100DbContext> options = StandInDatabase.Open();
-
-    private Nts100DbContext Db() => new(options);
-
     [Fact]
     public void EventCatalogueLoadsBackThroughItsNavigations()
     {
