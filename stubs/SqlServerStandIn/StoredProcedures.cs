@@ -24,8 +24,8 @@ public sealed class StoredProcedures : DbCommandInterceptor
                 COUNT(*) FILTER (WHERE p."StatoPosto" = 'P'), COUNT(*) FILTER (WHERE p."StatoPosto" = 'A')
             FROM "evc_PostiEvento" AS p
             WHERE p."IdEvento" = b."IdEvento" AND p."IdDataEvento" = b."IdDataEvento" AND p."IdBlocco" = b."IdBlocco")
-        WHERE b."Numerato" = 1 AND
-        """ + " " + DateBlocks + ";";
+        WHERE b."Numerato" = 1
+        """ + " AND " + DateBlocks + ";";
 
     private const string UnnumberedBlocks = """
         UPDATE "evc_Blocchi" AS b SET ("TotalePosti", "PostiL", "PostiW", "PostiP", "PostiA") = (
@@ -33,8 +33,8 @@ public sealed class StoredProcedures : DbCommandInterceptor
                 IFNULL(SUM(c."PostiP"), 0), IFNULL(SUM(c."PostiA"), 0)
             FROM "evc_Carichi" AS c
             WHERE c."IdEvento" = b."IdEvento" AND c."IdDataEvento" = b."IdDataEvento" AND c."IdBlocco" = b."IdBlocco")
-        WHERE b."Numerato" IS NOT 1 AND
-        """ + " " + DateBlocks + ";";
+        WHERE b."Numerato" IS NOT 1
+        """ + " AND " + DateBlocks + ";";
 
     private const string DateTotals = """
         UPDATE "evc_DateEvento" AS d SET ("TotalePosti", "TotalePostiLiberi") = (
