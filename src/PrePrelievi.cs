@@ -11,7 +11,7 @@ public partial class PrePrelievi
     public int IdPrelievo { get; set; }
     
     /// <summary>FK di WrkConnessioni</summary>
-    [Column(TypeName = "int")]
+    [Column(TypeName = "bigint")]
     public long? IdConnessione { get; set; }
 
     /// <summary>
@@ -45,7 +45,7 @@ public partial class PrePrelievi
     public string? NumBiglietto { get; set; }
     
     /// <summary>FK di FisEmissioni</summary>
-    [Column(TypeName = "bigint")]
+    [Column(TypeName = "int")]
     public int? IdUltimaEmissione { get; set; }
 
     public int? IdAgenzia { get; set; }

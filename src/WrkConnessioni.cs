@@ -7,8 +7,7 @@ namespace PELLANIX.Server.EF.Models;
 public partial class WrkConnessioni
 {
     /// <summary>
-    /// This is a long key. PrePrelievi stores it in an int column, so connections with larger ids
-    /// cannot be linked from a pickup.
+    /// This is a long key. PrePrelievi and FisEmissioni store it in bigint columns.
     /// </summary>
     public long IdConnessione { get; set; }
 

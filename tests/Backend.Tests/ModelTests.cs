@@ -25,5 +25,9 @@ public class ModelTests
             Assert.True((entity.FindPrimaryKey() == null) == readOnly, t.Name);
         });
         Assert.Contains("CREATE TABLE [evc_DateEvento]", db.Database.GenerateCreateScript());
+        // SQL Server refuses a foreign key whose column type differs from its key's.
+        var links = db.Model.GetEntityTypes().SelectMany(e => e.GetForeignKeys())
+            .SelectMany(fk => fk.Properties.Zip(fk.PrincipalKey.Properties));
+        Assert.All(links, l => Assert.Equal(l.Second.GetColumnType(), l.First.GetColumnType()));
     }
 }

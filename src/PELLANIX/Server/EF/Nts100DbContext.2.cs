@@ -29,8 +29,8 @@ public partial class Nts100DbContext : DbContext
             .WithMany(a => a.Emissioni)
             .HasForeignKey(a => new { a.IdEvento, a.IdDataEvento, a.IdListino });
         
-        // Forces the column type to int in the database, whatever the CLR property type is.
+        // Forces the column type to bigint, the type of WrkConnessioni.IdConnessione that it references.
         modelBuilder.Entity<FisEmissioni>()
-            .Property(a => a.IdConnessione).HasColumnType("int");
+            .Property(a => a.IdConnessione).HasColumnType("bigint");
     }
 }
