@@ -31,8 +31,7 @@ public static class StandInDatabase
             var view = StoreObjectIdentifier.View(entity.GetViewName()!, entity.GetViewSchema());
             var columns = entity.GetProperties().Select(p =>
                 "\"" + p.GetColumnName(view) + "\" " + p.GetColumnType() + (p.IsNullable ? "" : " NOT NULL"));
-            var create = "CREATE TABLE \"" + view.Name + "\" (" + string.Join(", ", columns) + ")";
-            db.Database.ExecuteSqlRaw(create);
+            db.Database.ExecuteSqlRaw("CREATE TABLE \"" + view.Name + "\" (" + string.Join(", ", columns) + ")");
         }
         return options;
     }

@@ -135,12 +135,11 @@ public partial class Nts100DbContext : DbContext
         // date, so swapping the C# parameters without swapping them here would pass the wrong
         // dates. A query that starts with EXEC cannot be composed on the server, so Where, OrderBy
         // or Select must not be added before the results are materialized.
-        var query = ReportVenditeCinetelRows.FromSqlInterpolated(
-            $"EXEC rpt_reportVenditeCinetel {dayEvMin}, {dayEvMax}, {dayFattMax}, {dayFattMin}");
         // Materializing immediately runs the procedure once and returns a detached list. Filtering
         // or sorting has to be done on this list in memory, because it cannot be pushed into the
         // EXEC.
-        return await query.ToListAsync();
+        return await ReportVenditeCinetelRows.FromSqlInterpolated(
+            $"EXEC rpt_reportVenditeCinetel {dayEvMin}, {dayEvMax}, {dayFattMax}, {dayFattMin}").ToListAsync();
     }
     
     /// <summary>
